@@ -32,11 +32,11 @@ namespace RalreRo
         private void InitializeComponent()
         {
             this.label1 = new System.Windows.Forms.Label();
-            this.tb1PhoenixMaxNumber = new System.Windows.Forms.TextBox();
-            this.tb1RVCNONUM = new System.Windows.Forms.TextBox();
+            this.tbMaxNumber = new System.Windows.Forms.TextBox();
+            this.tbNumberCount = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.bt1RVCGenerate = new System.Windows.Forms.Button();
-            this.lb7pCMnumbers = new System.Windows.Forms.ListBox();
+            this.btGenerate = new System.Windows.Forms.Button();
+            this.lbNumbers = new System.Windows.Forms.ListBox();
             this.SuspendLayout();
             // 
             // label1
@@ -48,21 +48,21 @@ namespace RalreRo
             this.label1.TabIndex = 0;
             this.label1.Text = "Max Number:";
             // 
-            // tb1PhoenixMaxNumber
+            // tbMaxNumber
             // 
-            this.tb1PhoenixMaxNumber.Location = new System.Drawing.Point(109, 28);
-            this.tb1PhoenixMaxNumber.Name = "tb1PhoenixMaxNumber";
-            this.tb1PhoenixMaxNumber.Size = new System.Drawing.Size(100, 20);
-            this.tb1PhoenixMaxNumber.TabIndex = 1;
-            this.tb1PhoenixMaxNumber.Text = "50";
+            this.tbMaxNumber.Location = new System.Drawing.Point(109, 28);
+            this.tbMaxNumber.Name = "tbMaxNumber";
+            this.tbMaxNumber.Size = new System.Drawing.Size(100, 20);
+            this.tbMaxNumber.TabIndex = 1;
+            this.tbMaxNumber.Text = "50";
             // 
-            // tb1RVCNONUM
+            // tbNumberCount
             // 
-            this.tb1RVCNONUM.Location = new System.Drawing.Point(109, 63);
-            this.tb1RVCNONUM.Name = "tb1RVCNONUM";
-            this.tb1RVCNONUM.Size = new System.Drawing.Size(100, 20);
-            this.tb1RVCNONUM.TabIndex = 3;
-            this.tb1RVCNONUM.Text = "5";
+            this.tbNumberCount.Location = new System.Drawing.Point(109, 63);
+            this.tbNumberCount.Name = "tbNumberCount";
+            this.tbNumberCount.Size = new System.Drawing.Size(100, 20);
+            this.tbNumberCount.TabIndex = 3;
+            this.tbNumberCount.Text = "5";
             // 
             // label2
             // 
@@ -73,34 +73,34 @@ namespace RalreRo
             this.label2.TabIndex = 2;
             this.label2.Text = "No of numbers:";
             // 
-            // bt1RVCGenerate
+            // btGenerate
             // 
-            this.bt1RVCGenerate.Location = new System.Drawing.Point(36, 97);
-            this.bt1RVCGenerate.Name = "bt1RVCGenerate";
-            this.bt1RVCGenerate.Size = new System.Drawing.Size(75, 23);
-            this.bt1RVCGenerate.TabIndex = 4;
-            this.bt1RVCGenerate.Text = "Generate";
-            this.bt1RVCGenerate.UseVisualStyleBackColor = true;
-            this.bt1RVCGenerate.Click += new System.EventHandler(this.bt1RVCGenerate_Click);
+            this.btGenerate.Location = new System.Drawing.Point(36, 97);
+            this.btGenerate.Name = "btGenerate";
+            this.btGenerate.Size = new System.Drawing.Size(75, 23);
+            this.btGenerate.TabIndex = 4;
+            this.btGenerate.Text = "Generate";
+            this.btGenerate.UseVisualStyleBackColor = true;
+            this.btGenerate.Click += new System.EventHandler(this.btGenerate_Click);
             // 
-            // lb7pCMnumbers
+            // lbNumbers
             // 
-            this.lb7pCMnumbers.FormattingEnabled = true;
-            this.lb7pCMnumbers.Location = new System.Drawing.Point(36, 144);
-            this.lb7pCMnumbers.Name = "lb7pCMnumbers";
-            this.lb7pCMnumbers.Size = new System.Drawing.Size(120, 95);
-            this.lb7pCMnumbers.TabIndex = 5;
+            this.lbNumbers.FormattingEnabled = true;
+            this.lbNumbers.Location = new System.Drawing.Point(36, 144);
+            this.lbNumbers.Name = "lbNumbers";
+            this.lbNumbers.Size = new System.Drawing.Size(120, 95);
+            this.lbNumbers.TabIndex = 5;
             // 
             // Persevere
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(284, 264);
-            this.Controls.Add(this.lb7pCMnumbers);
-            this.Controls.Add(this.bt1RVCGenerate);
-            this.Controls.Add(this.tb1RVCNONUM);
+            this.Controls.Add(this.lbNumbers);
+            this.Controls.Add(this.btGenerate);
+            this.Controls.Add(this.tbNumberCount);
             this.Controls.Add(this.label2);
-            this.Controls.Add(this.tb1PhoenixMaxNumber);
+            this.Controls.Add(this.tbMaxNumber);
             this.Controls.Add(this.label1);
             this.Name = "Persevere";
             this.Text = "Dortatec\'s Lottery Number Generator";
@@ -113,10 +113,10 @@ namespace RalreRo
         #endregion
 
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox tb1PhoenixMaxNumber;
-        private System.Windows.Forms.TextBox tb1RVCNONUM;
+        private System.Windows.Forms.TextBox tbMaxNumber;
+        private System.Windows.Forms.TextBox tbNumberCount;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Button bt1RVCGenerate;
-        private System.Windows.Forms.ListBox lb7pCMnumbers;
+        private System.Windows.Forms.Button btGenerate;
+        private System.Windows.Forms.ListBox lbNumbers;
     }
 }

@@ -15,26 +15,26 @@ namespace RalreRo
 
         }
 
-        private void bt1RVCGenerate_Click(object sender, EventArgs e)
+        private void btGenerate_Click(object sender, EventArgs e)
         {
             Random random1 = new Random();
 
             // A non-numeric entry makes int.Parse throw, and a negative max fails here.
-            int[] PhoenixIN = new int [int.Parse(tb1PhoenixMaxNumber.Text)];
+            int[] PhoenixIN = new int [int.Parse(tbMaxNumber.Text)];
             
 
-            for (int i = 0; i < int.Parse(tb1PhoenixMaxNumber.Text); i++)
+            for (int i = 0; i < int.Parse(tbMaxNumber.Text); i++)
             {
                 PhoenixIN[i] = i + 1;
             }
 
-            lb7pCMnumbers.Items.Clear();
+            lbNumbers.Items.Clear();
             int range;
 
-            range = int.Parse(tb1PhoenixMaxNumber.Text);
+            range = int.Parse(tbMaxNumber.Text);
 
             // The range check stops after every number is drawn. Asking 8 from max 5 lists 5.
-            for (int i = 0; i < int.Parse(tb1RVCNONUM.Text) && range > 0; i++)
+            for (int i = 0; i < int.Parse(tbNumberCount.Text) && range > 0; i++)
             {
                 
                 // Partial Fisher-Yates: picks from the unused slots 0..range-1. The pick is
@@ -44,7 +44,7 @@ namespace RalreRo
                 int temp = PhoenixIN[range - 1];
                 PhoenixIN[range - 1] = PhoenixIN[randomPosition];
                 PhoenixIN[randomPosition] = temp;
-                lb7pCMnumbers.Items.Add(actualNumber.ToString());
+                lbNumbers.Items.Add(actualNumber.ToString());
                 range--;
             }
            

@@ -8,10 +8,10 @@ namespace RalreRo.Tests
     {
         private static int[] Generate(Persevere form, string maxNumber, string count)
         {
-            form.Controls["tb1PhoenixMaxNumber"].Text = maxNumber;
-            form.Controls["tb1RVCNONUM"].Text = count;
-            ((Button)form.Controls["bt1RVCGenerate"]).PerformClick();
-            return ((ListBox)form.Controls["lb7pCMnumbers"]).Items.Cast<string>().Select(int.Parse).ToArray();
+            form.Controls["tbMaxNumber"].Text = maxNumber;
+            form.Controls["tbNumberCount"].Text = count;
+            ((Button)form.Controls["btGenerate"]).PerformClick();
+            return ((ListBox)form.Controls["lbNumbers"]).Items.Cast<string>().Select(int.Parse).ToArray();
         }
 
         [Fact]
