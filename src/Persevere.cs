@@ -17,15 +17,15 @@ namespace RalreRo
 
         private void btGenerate_Click(object sender, EventArgs e)
         {
-            Random random1 = new Random();
+            Random random = new Random();
 
             // A non-numeric entry makes int.Parse throw, and a negative max fails here.
-            int[] PhoenixIN = new int [int.Parse(tbMaxNumber.Text)];
+            int[] numbers = new int [int.Parse(tbMaxNumber.Text)];
             
 
             for (int i = 0; i < int.Parse(tbMaxNumber.Text); i++)
             {
-                PhoenixIN[i] = i + 1;
+                numbers[i] = i + 1;
             }
 
             lbNumbers.Items.Clear();
@@ -39,11 +39,11 @@ namespace RalreRo
                 
                 // Partial Fisher-Yates: picks from the unused slots 0..range-1. The pick is
                 // swapped past the shrinking range, so it never repeats.
-                int randomPosition = random1.Next() % range;
-                int actualNumber = PhoenixIN[randomPosition];
-                int temp = PhoenixIN[range - 1];
-                PhoenixIN[range - 1] = PhoenixIN[randomPosition];
-                PhoenixIN[randomPosition] = temp;
+                int randomPosition = random.Next() % range;
+                int actualNumber = numbers[randomPosition];
+                int temp = numbers[range - 1];
+                numbers[range - 1] = numbers[randomPosition];
+                numbers[randomPosition] = temp;
                 lbNumbers.Items.Add(actualNumber.ToString());
                 range--;
             }
