@@ -23,15 +23,13 @@ namespace RalreRo
             int[] numbers = new int [int.Parse(tbMaxNumber.Text)];
             
 
-            for (int i = 0; i < int.Parse(tbMaxNumber.Text); i++)
+            for (int i = 0; i < numbers.Length; i++)
             {
                 numbers[i] = i + 1;
             }
 
             lbNumbers.Items.Clear();
-            int range;
-
-            range = int.Parse(tbMaxNumber.Text);
+            int range = numbers.Length;
 
             // The range check stops after every number is drawn. Asking 8 from max 5 lists 5.
             for (int i = 0; i < int.Parse(tbNumberCount.Text) && range > 0; i++)
